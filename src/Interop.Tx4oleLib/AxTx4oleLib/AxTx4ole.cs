@@ -73,4 +73,208 @@ namespace AxTx4oleLib
     public delegate void _DTX4OLEEvents_XMLInvalidEventHandler(object sender, _DTX4OLEEvents_XMLInvalidEvent e);
 
     public delegate void _DTX4OLEEvents_XMLNotWellFormedEventHandler(object sender, _DTX4OLEEvents_XMLNotWellFormedEvent e);
+
+    public class _DTX4OLEEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTX4OLEEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTX4OLEEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+    }
+
+    public class _DTX4OLEEvents_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DTX4OLEEvents_KeyPressEvent
+    {
+        public short keyAscii;
+    }
+
+    public class _DTX4OLEEvents_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+    }
+
+    public class _DTX4OLEEvents_ObjectGethWndEvent
+    {
+        public int objectId;
+        public int hWnd;
+    }
+
+    public class _DTX4OLEEvents_ObjectPrintEvent
+    {
+        public int objectId;
+        public int hDC;
+    }
+
+    public class _DTX4OLEEvents_ObjectScrollOutEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectDblClickedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectCreatedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectClickedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectRightClickedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectMovedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectDeletedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectSizedEvent
+    {
+        public int objectId;
+    }
+
+    public class _DTX4OLEEvents_ObjectGetDataEvent
+    {
+        public int objectId;
+        public object data;
+    }
+
+    public class _DTX4OLEEvents_ObjectSetDataEvent
+    {
+        public int objectId;
+        public object data;
+    }
+
+    public class _DTX4OLEEvents_ObjectGetZoomEvent
+    {
+        public int objectId;
+        public short zoom;
+    }
+
+    public class _DTX4OLEEvents_ObjectSetZoomEvent
+    {
+        public int objectId;
+        public short zoom;
+    }
+
+    public class _DTX4OLEEvents_FieldCreatedEvent
+    {
+        public short fieldId;
+    }
+
+    public class _DTX4OLEEvents_FieldDblClickedEvent
+    {
+        public short fieldId;
+    }
+
+    public class _DTX4OLEEvents_FieldDeletedEvent
+    {
+        public short fieldId;
+    }
+
+    public class _DTX4OLEEvents_FieldEnteredEvent
+    {
+        public short fieldId;
+    }
+
+    public class _DTX4OLEEvents_FieldLeftEvent
+    {
+        public short fieldId;
+    }
+
+    public class _DTX4OLEEvents_FieldLinkClickedEvent
+    {
+        public short fieldId;
+    }
+
+    public class _DTX4OLEEvents_FieldSetCursorEvent
+    {
+        public short fieldId;
+        public short mousePointer;
+    }
+
+    public class _DTX4OLEEvents_HeaderFooterActivatedEvent
+    {
+        public short headerFooter;
+    }
+
+    public class _DTX4OLEEvents_HeaderFooterDeactivatedEvent
+    {
+        public short headerFooter;
+    }
+
+    public class _DTX4OLEEvents_TableCreatedEvent
+    {
+        public short tableId;
+    }
+
+    public class _DTX4OLEEvents_TableDeletedEvent
+    {
+        public short tableId;
+    }
+
+    public class _DTX4OLEEvents_TextFrameActivatedEvent
+    {
+        public int textFrameId;
+    }
+
+    public class _DTX4OLEEvents_TextFrameDeactivatedEvent
+    {
+        public int textFrameId;
+    }
+
+    public class _DTX4OLEEvents_ViewClickedEvent
+    {
+        public int x;
+        public int y;
+    }
+
+    public class _DTX4OLEEvents_ViewWordDblClickedEvent
+    {
+        public string word;
+    }
+
+    public class _DTX4OLEEvents_XMLInvalidEvent
+    {
+        public string reason;
+    }
+
+    public class _DTX4OLEEvents_XMLNotWellFormedEvent
+    {
+        public string reason;
+    }
 }
