@@ -1,7 +1,5 @@
 namespace AxTx4oleLib
 {
-    
-    
     /// <summary>
     /// Handles the event raised when a field is changed.
     /// </summary>
